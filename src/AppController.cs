@@ -1,0 +1,4 @@
+public class AppController {
+	public static bool isMusic = true;
+	public static bool isDialogue;
+}
